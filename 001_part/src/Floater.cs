@@ -14,5 +14,9 @@ public class Floater : MonoBehaviour
     /// </summary>
     private void FixedUpdate()
     {
+        Rigidbody rb = GetComponent<Rigidbody>();
+        float forceFactor = 1f - (rb.position.y - (waterLevel + floatHeight)) / floatHeight;
+        if (forceFactor > 0f)
+            rb.AddForce(0f, -Physics.gravity.y * (forceFactor - rb.velocity.y * bounceDamp), 0f);
     }
 }
