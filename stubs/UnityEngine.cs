@@ -6,7 +6,7 @@ namespace UnityEngine
     public static class Physics { public static Vector3 gravity = new Vector3 { y = -9.81f }; }
     public class GameObject
     {
-        internal List<Component> components = new List<Component>();
+        internal List<Component> components = new();
         public T AddComponent<T>() where T : Component, new()
         {
             T c = new T { gameObject = this };

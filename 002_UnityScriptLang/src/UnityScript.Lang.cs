@@ -24,12 +24,15 @@ namespace UnityScript.Lang
             // The static constructor runs once per app domain before first static access or
             // instantiation, so Initialize runs once here.
             Initialize();
+            Initialized = true;
         }
         public UnityRuntimeServices()
         {
         }
         internal static void Initialize()
         {
+            EnumeratorType = typeof(IEnumerator);
+            EmptyEnumerator = new object[0].GetEnumerator();
         }
     }
 }
