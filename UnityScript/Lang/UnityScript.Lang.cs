@@ -16,7 +16,7 @@ namespace UnityScript.Lang
         /// Static initializers run before the static constructor body, so these fields hold null
         /// when Initialize starts.
         /// </summary>
-        protected static System.Type EnumeratorType = null;
+        protected static Type EnumeratorType = null;
         public static IEnumerator EmptyEnumerator = null;
         public static readonly bool Initialized;
         static UnityRuntimeServices()
